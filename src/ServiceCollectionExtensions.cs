@@ -1,7 +1,5 @@
 using Telbeto.DSL.Function.BuiltInFunctions;
 using Telbeto.DSL.Interpretor;
-using Telbeto.DSL.Module.DangerousHours;
-using Telbeto.DSL.Module.DangerousHours.DependencyInjection;
 using Telbeto.DSL.Module.Addreses;
 using Telbeto.DSL.Sdk;
 
